@@ -20,6 +20,7 @@ public class Tests
         var j = new PageCount.JalmeZa();
         Assert.Equal(1, j.PageXiao(1, 10));
         Assert.Equal(21, j.PageXiao(3, 10));
+        Assert.Equal(1, j.PageXiao(0, 10));
     }
 
     [Fact]

@@ -32,7 +32,7 @@ namespace PageCount
             int n = 1;
             int p = 1;
             // Page 3 at 10 per page starts at record 21.
-            while (n != PageNo)
+            while (n < PageNo)
             {
                 p = p + OnePageCount;
                 n++;
