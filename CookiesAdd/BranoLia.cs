@@ -6,10 +6,10 @@ namespace CookiesAdd
 {
     public class BranoLia
     {
-        public void CookiesAdd(string aa, string bb)
+        public void CookiesAdd(string name, string value)
         {
-            HttpCookie cookies = new HttpCookie(aa);
-            cookies.Value = bb;
+            HttpCookie cookies = new HttpCookie(name);
+            cookies.Value = value;
             DateTime dt = DateTime.Now;
             // Days, hours, minutes, seconds: a two-hour lifetime.
             TimeSpan ts = new TimeSpan(0, 2, 0, 0);
